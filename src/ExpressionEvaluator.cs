@@ -26,7 +26,7 @@ public class ExpressionEvaluator : MonoBehaviour, IEvaluationDomainProvider
 	
 	public virtual void Evaluate(object str)
 	{
-		ExpressionEvaluator.EvalContext context = new ExpressionEvaluator.EvalContext(this);
+		EvalContext context = new EvalContext(this);
 		context.str = str;
 		// A string passes through unchanged; any other value is first coerced to a string by the
 		// Boo runtime.
