@@ -30,7 +30,7 @@ public class ExpressionEvaluator : MonoBehaviour, IEvaluationDomainProvider
 		context.str = str;
 		// A string passes through unchanged; any other value is first coerced to a string by the
 		// Boo runtime.
-		UnityScript.Scripting.Evaluator.Eval(context, context.str as string ?? (string)Boo.Lang.Runtime.RuntimeServices.Coerce(context.str, typeof(string)));
+		Evaluator.Eval(context, context.str as string ?? (string)Boo.Lang.Runtime.RuntimeServices.Coerce(context.str, typeof(string)));
 	}
 	
 	public virtual void Main()
